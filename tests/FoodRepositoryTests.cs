@@ -11,8 +11,7 @@ namespace Tests
         [Fact]
         public async Task CreatedFoodIsListedUnderReturnedId()
         {
-            var options = new DbContextOptionsBuilder<FirstWebAppContext>().UseSqlite("Data Source=:memory:").Options;
-            var context = new FirstWebAppContext(options);
+            var context = new FirstWebAppContext(new DbContextOptionsBuilder<FirstWebAppContext>().UseSqlite("Data Source=:memory:").Options);
             context.Database.OpenConnection();
             context.Database.EnsureCreated();
             var repository = new FoodRepository(context);
